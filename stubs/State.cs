@@ -1,7 +1,10 @@
 // Stand-in for the screen runtime that hosts these classes: the session manager and the message
 // object on which FillMessageObject records a failure, and the request state of the asynchronous
-// hooks.
+// hooks, and the web host's start of a request.
 using System.Collections.Generic;
+using System.IO;
+using System.Web;
+using System.Web.SessionState;
 
 namespace Ramco.VW.RT.State
 {
@@ -38,4 +41,22 @@ namespace Ramco.VW.RT.State
     }
 
     public class VWRequestState { }
+
+    public static class HostRequest
+    {
+        /// <summary>
+        /// Makes HttpContext.Current a request whose session holds sessionManager under
+        /// "SessionManager", as the web host does; with null the session holds no such entry.
+        /// </summary>
+        public static void Start(object sessionManager)
+        {
+            var request = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+            var session = new HttpSessionStateContainer("request", new SessionStateItemCollection(), new HttpStaticObjectsCollection(),
+                20, true, HttpCookieMode.UseUri, SessionStateMode.InProc, false);
+            SessionStateUtility.AddHttpSessionStateToContext(request, session);
+            if (sessionManager != null)
+                request.Session["SessionManager"] = sessionManager;
+            HttpContext.Current = request;
+        }
+    }
 }
