@@ -27,10 +27,25 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void ReturnsQuietlyWithNoRequest(string screen)
+        public void ReturnsQuietlyWithNoRequestNoSessionManagerOrAnotherObjectInItsPlace(string screen)
         {
+            dynamic instance = Screens.Create(screen);
             HttpContext.Current = null;
-            Screens.Create(screen).FillMessageObject("label", "ILBO0001", "text");
+            instance.FillMessageObject("label", "ILBO0001", "text");
+
+            var notASessionManager = new MessageObject();
+            try
+            {
+                HostRequest.Start(null);
+                instance.FillMessageObject("label", "ILBO0001", "text");
+                HostRequest.Start(notASessionManager);
+                instance.FillMessageObject("label", "ILBO0001", "text");
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            Assert.Empty(notASessionManager.Messages);
         }
     }
 }
