@@ -1,5 +1,5 @@
 // Stand-in for the screen runtime that hosts these classes: the session manager and the message
-// object on which FillMessageObject records a failure, and the request state of the asynchronous
+// object on which FillMessageObject records a failure, the request state of the asynchronous
 // hooks, and the web host's start of a request.
 using System.Collections.Generic;
 using System.IO;
