@@ -81,20 +81,13 @@ namespace supmntsupplier_
 
 			catch(Exception ex)
 			{
-				// The pieces are joined with String.Concat into one description of the call for
-				// the session message.
-				string[] args =new string[5];
-				args[0]="ep_ui_prf : UpdateScreenData(sTabName = \"";
-				args[1]=sTabName;
-				args[2]="\", nodeScreenInfo =\"";
+				// The pieces are joined into one description of the call for the session
+				// message.
 				// OuterXml is read on the node passed in. If that node is null, building this
 				// message throws a NullReferenceException from inside the catch block.
-				args[3]=nodeScreenInfo.OuterXml;
-				args[4]="\")";
-
 				// Each entry point reports under its own framework error number, here the one used
 				// by the UpdateScreenData hooks.
-				FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -128,16 +121,7 @@ namespace supmntsupplier_
 
 			catch(Exception ex)
 			{
-				string[] args = new string[7];
-				args[0]="ep_ui_prf : PerformTask(sControlID = \"";
-				args[1]=sControlID;
-				args[2]="\",  sEventName = \"";
-				args[3]=sEventName;
-				args[4]="\", sEventDetails = \"";
-				args[5]=sEventDetails;
-				args[6]="\")";
-
-				FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -153,14 +137,7 @@ namespace supmntsupplier_
 
 			catch(Exception ex)
 			{
-				string[] args = new string[5];
-				args[0]="ep_ui_prf : GetDataItemInstances(sLinkID = \"";
-				args[1]=sLinkID;
-				args[2]="\", sDataItemName = \"";
-				args[3]=sDataItemName;
-				args[4]="\")";
-
-				FillMessageObject(String.Concat(args), "ILBO0006", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -241,14 +218,7 @@ namespace supmntsupplier_
 
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "ep_ui_prf : GetScreenData(sTabName = \"";
-                args[1] = sTabName;
-                args[2] = "\", nodeScreenInfo = \"";
-                args[3] = nodeScreenInfo.OuterXml;
-                args[4] = "\")";
-
-                FillMessageObject(String.Concat(args), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -261,16 +231,7 @@ namespace supmntsupplier_
 
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "ep_ui_prf : GetTaskData(sTabName = \"";
-                args[1] = sTabName;
-                args[2] = "\", sTaskName = \"";
-                args[3] = sTaskName;
-                args[4] = "\",  nodeScreenInfo = \"";
-                args[5] = nodeScreenInfo.OuterXml;
-                args[6] = "\" )";
-
-                FillMessageObject(String.Concat(args), "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -298,16 +259,9 @@ namespace supmntsupplier_
 
             catch (Exception ex)
             {
-                // The array is typed object[] so that the context value can be joined as-is.
-                // String.Concat calls ToString on it, and a null value becomes empty text.
-                object[] args = new object[5];
-                args[0] = "ep_ui_prf : SetContextValue(sContextName = \"";
-                args[1] = sContextName;
-                args[2] = "\", sContextValue = ";
-                args[3] = sContextValue;
-                args[4] = ")";
-
-                FillMessageObject(String.Concat(args), "ILBO0015", ex.Message);
+                // The context value is joined through its ToString, and a null value becomes
+                // empty text.
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1053,11 +1007,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                // Only slot 0 is filled, and it already holds the whole text. String.Concat treats
-                // the six null slots as empty, so the result equals args[0].
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Unlike the other hook groups, the PerformTask hooks report the failure and
                 // return false instead of rethrowing, so the caller gets a plain boolean result.
                 return false;
@@ -1073,9 +1023,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1090,9 +1038,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1107,9 +1053,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1123,9 +1067,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1139,9 +1081,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1160,9 +1100,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1177,9 +1115,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1194,9 +1130,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1211,9 +1145,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", ex.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1231,9 +1163,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", exc.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }
@@ -1247,9 +1177,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0009", exc.Message);
+                FillMessageObject("supmntsuppliercert : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }
@@ -1262,11 +1190,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                // As in PerformTask_Start, only args[0] is set, and the null slots add nothing to
-                // the joined text.
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1279,9 +1203,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1294,9 +1216,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1309,9 +1229,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1324,9 +1242,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1339,9 +1255,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", ex.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1354,9 +1268,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", exc.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1369,9 +1281,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0010", exc.Message);
+                FillMessageObject("supmntsuppliercert : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1754,10 +1664,8 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
                 // If sContextValue is null, string concatenation renders it as empty text.
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", ex.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1769,9 +1677,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", ex.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1784,9 +1690,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", ex.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1799,9 +1703,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", ex.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1814,9 +1716,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", exc.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1829,9 +1729,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(String.Concat(args), "ILBO0015", exc.Message);
+                FillMessageObject("supmntsuppliercert : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1844,9 +1742,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1859,9 +1755,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1874,9 +1768,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1889,9 +1781,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1904,9 +1794,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", exc.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1919,9 +1807,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[5];
-                args[0] = "supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(String.Concat(args), "ILBO0016", exc.Message);
+                FillMessageObject("supmntsuppliercert : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1938,9 +1824,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(String.Concat(args), "ILBO0017", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1953,9 +1837,7 @@ namespace supmntsupplier_
             }
             catch (Exception ex)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(String.Concat(args), "ILBO0017", ex.Message);
+                FillMessageObject("supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1968,9 +1850,7 @@ namespace supmntsupplier_
             }
             catch (Exception exc)
             {
-                string[] args = new string[7];
-                args[0] = "supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(String.Concat(args), "ILBO0017", exc.Message);
+                FillMessageObject("supmntsuppliercert : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
