@@ -1852,8 +1852,8 @@ namespace supmntsupplier_
             try
             {
 
-                ISessionManager obj = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage objMessage = obj.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage objMessage = ISManager.GetMessageObject();
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)

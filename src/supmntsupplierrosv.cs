@@ -2340,9 +2340,9 @@ namespace supmntsupplier_
                 // HttpContext.Current is null outside a request thread, and the cast fails if the
                 // session holds something other than an ISessionManager under this key. Both cases
                 // end in the empty catch below, so nothing is logged.
-                ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage imsg = sManager.GetMessageObject();
+                IMessage imsg = ISManager.GetMessageObject();
 
                 // The arguments go in as number, text, method label, an empty fourth value and a
                 // fixed "5". Every caller in this class uses the same fifth value, so all entries
