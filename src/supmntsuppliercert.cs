@@ -192,7 +192,7 @@ namespace supmntsupplier_
 
 		#endregion  PreProcess region
 		
-		#region Interface Implemenations
+		#region Interface Implementations
         /// <summary>
         /// No controls are reset here, so the catch is reached only if code is added to the try
         /// block.
@@ -282,7 +282,7 @@ namespace supmntsupplier_
             }
         }
 
-        #endregion Interface Implemenations
+        #endregion Interface Implementations
 
         #region Locator region
 

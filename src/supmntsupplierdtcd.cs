@@ -555,7 +555,7 @@ namespace supmntsupplier_
             }
         }
 
-        //InitializeControls ErrorHnadler
+        //InitializeControls ErrorHandler
         public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
 
