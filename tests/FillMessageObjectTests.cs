@@ -4,7 +4,7 @@ using Xunit;
 
 namespace supmntsupplier_.Tests
 {
-    // Job 10: FillMessageObject records a failure on the session's message object.
+    // FillMessageObject records a failure on the session's message object.
     public class FillMessageObjectTests
     {
         [Theory]

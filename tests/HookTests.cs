@@ -9,9 +9,9 @@ using Xunit;
 
 namespace supmntsupplier_.Tests
 {
-    // Jobs 1 to 9 of the jobs list, for each screen class: the Dictionary hooks through the
-    // contracts, the Hashtable twins and the error handlers on the class itself.
-    public class JobTests
+    // For each screen class: the Dictionary hooks through the contracts, the Hashtable twins
+    // and the error handlers on the class itself.
+    public class HookTests
     {
         readonly Dictionary<string, object> keptItems = new Dictionary<string, object> { { "key", "value" } };
         readonly Hashtable keptTable = new Hashtable { { "key", "value" } };
@@ -24,7 +24,7 @@ namespace supmntsupplier_.Tests
         VWRequestState requestState = new VWRequestState();
         IAsyncResult asyncResult;
 
-        public JobTests()
+        public HookTests()
         {
             items = keptItems;
             table = keptTable;
@@ -42,7 +42,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job1_BuildingTheScreenAnswersTrueAndLeavesTheContextItems(string name)
+        public void BuildingTheScreenAnswersTrueAndLeavesTheContextItems(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -72,7 +72,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job2_ResettingTheControlsChangesNothing(string name)
+        public void ResettingTheControlsChangesNothing(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -88,7 +88,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job3_ControlsAndDataItemsAnswerTheDefaultsAndStoreNothing(string name)
+        public void ControlsAndDataItemsAnswerTheDefaultsAndStoreNothing(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -129,7 +129,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job4_ScreenAndTaskDataLeaveTheScreenNodeAndTheUrlIsEmpty(string name)
+        public void ScreenAndTaskDataLeaveTheScreenNodeAndTheUrlIsEmpty(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -171,7 +171,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job5_RunningATaskAnswersTrueWithAnEmptyTargetUrl(string name)
+        public void RunningATaskAnswersTrueWithAnEmptyTargetUrl(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -199,7 +199,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job6_TheAsynchronousHooksAnswerTrue(string name)
+        public void TheAsynchronousHooksAnswerTrue(string name)
         {
             var callOut = (IIlboCallOut)Screens.Create(name);
             var context = (IContext)callOut;
@@ -220,7 +220,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job7_PreProcessingAnswersTrue(string name)
+        public void PreProcessingAnswersTrue(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -249,7 +249,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job8_ContextValuesAreNotStored(string name)
+        public void ContextValuesAreNotStored(string name)
         {
             dynamic screen = Screens.Create(name);
             var callOut = (IIlboCallOut)screen;
@@ -274,7 +274,7 @@ namespace supmntsupplier_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.All), MemberType = typeof(Screens))]
-        public void Job9_ErrorHandlersAnswerTheFamilysDefaultAndLeaveTheException(string name)
+        public void ErrorHandlersAnswerTheFamilysDefaultAndLeaveTheException(string name)
         {
             dynamic screen = Screens.Create(name);
             IContext context = screen;
